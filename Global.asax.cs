@@ -1,0 +1,2 @@
+public class global_asax : System.Web.HttpApplication {
+}
