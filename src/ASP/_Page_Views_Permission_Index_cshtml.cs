@@ -10,7 +10,7 @@ namespace ASP {
     using System.Web.WebPages;
     
     public class _Page_Views_Permission_Index_cshtml : System.Web.Mvc.WebViewPage<object> {
-        protected global::global_asax ApplicationInstance => (global::global_asax)((global::System.Web.WebPages.WebPageExecutingBase)(this)).Context.ApplicationInstance;
+        protected global::global_asax ApplicationInstance => (global::global_asax)Context.ApplicationInstance;
         public override void Execute() {
             
 #line 2 "..\..\Views\Permission\Index.cshtml"
