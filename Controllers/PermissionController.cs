@@ -6,7 +6,7 @@ namespace ES_DECOR.Controllers {
     public class PermissionController : Controller {
         public ActionResult Index() {
             using (var file = System.IO.File.OpenRead(Server.MapPath("~/App_Data/Permission.xml")))
-                ViewBag.ListPermission = (Permission)new XmlSerializer(typeof(Permission)).Deserialize(file);
+                ViewBag.ListPermission = new XmlSerializer(typeof(Permission)).Deserialize(file);
             return View();
         }
     }
